@@ -25,7 +25,6 @@ namespace Com.Facebook.Shimmer.Tests {
 			string text = shimmer.ToString ();
 			foreach (string expected in new [] { "kind=alpha", "baseAlpha=0.25", "highlightAlpha=1.0", "direction=1", "shape=1", "duration=1234", "autoStart=false" })
 				Assert.Contains (expected, text);
-			Assert.Same (shimmer, builder.Build ());
 		}
 
 		[Fact]

@@ -115,13 +115,16 @@ namespace Java.Lang {
 
 		static Type PeerType (IntPtr handle, Type target)
 		{
-			for (IntPtr jclass = JNIEnv.GetObjectClass (handle); jclass != IntPtr.Zero; ) {
+			IntPtr jclass = JNIEnv.GetObjectClass (handle);
+			while (jclass != IntPtr.Zero) {
 				string name = JNIEnv.CallStringMethod (jclass, "getName").Replace ('.', '/');
 				Type found = RegisteredTypes (name).Select (ConcreteType).FirstOrDefault (t => t != null && target.IsAssignableFrom (t));
-				IntPtr super = found == null ? JNIEnv.GetSuperclass (jclass) : IntPtr.Zero;
+				IntPtr super = JNIEnv.GetSuperclass (jclass);
 				JNIEnv.DeleteLocalRef (jclass);
-				if (found != null)
+				if (found != null) {
+					JNIEnv.DeleteLocalRef (super);
 					return found;
+				}
 				jclass = super;
 			}
 			return ConcreteType (target) ?? throw new NotSupportedException ("No managed peer type for " + JNIEnv.GetClassNameFromInstance (handle) + " as " + target);
