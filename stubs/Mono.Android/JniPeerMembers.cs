@@ -108,10 +108,10 @@ namespace Java.Interop {
 		/// </summary>
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 		{
-			Type type = declaringType;
-			while (type.GetCustomAttribute<RegisterAttribute> () == null)
-				type = type.BaseType;
-			IntPtr jclass = JNIEnv.FindClass (type.GetCustomAttribute<RegisterAttribute> ().Name);
+			RegisterAttribute register;
+			for (Type type = declaringType; (register = type.GetCustomAttribute<RegisterAttribute> ()) == null; type = type.BaseType)
+				;
+			IntPtr jclass = JNIEnv.FindClass (register.Name);
 			try {
 				return new JniObjectReference (JNIEnv.AllocObject (jclass));
 			} finally {

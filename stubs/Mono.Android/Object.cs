@@ -119,12 +119,12 @@ namespace Java.Lang {
 			while (jclass != IntPtr.Zero) {
 				string name = JNIEnv.CallStringMethod (jclass, "getName").Replace ('.', '/');
 				Type found = RegisteredTypes (name).Select (ConcreteType).FirstOrDefault (t => t != null && target.IsAssignableFrom (t));
-				IntPtr super = JNIEnv.GetSuperclass (jclass);
-				JNIEnv.DeleteLocalRef (jclass);
 				if (found != null) {
-					JNIEnv.DeleteLocalRef (super);
+					JNIEnv.DeleteLocalRef (jclass);
 					return found;
 				}
+				IntPtr super = JNIEnv.GetSuperclass (jclass);
+				JNIEnv.DeleteLocalRef (jclass);
 				jclass = super;
 			}
 			return ConcreteType (target) ?? throw new NotSupportedException ("No managed peer type for " + JNIEnv.GetClassNameFromInstance (handle) + " as " + target);
