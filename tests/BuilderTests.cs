@@ -25,6 +25,11 @@ namespace Com.Facebook.Shimmer.Tests {
 			string text = shimmer.ToString ();
 			foreach (string expected in new [] { "kind=alpha", "baseAlpha=0.25", "highlightAlpha=1.0", "direction=1", "shape=1", "duration=1234", "autoStart=false" })
 				Assert.Contains (expected, text);
+
+			// A built Shimmer keeps its settings when the builder goes on.
+			builder.SetDuration (99);
+			Assert.Contains ("duration=99", builder.Build ().ToString ());
+			Assert.Contains ("duration=1234", shimmer.ToString ());
 		}
 
 		[Fact]
@@ -88,8 +93,10 @@ namespace Com.Facebook.Shimmer.Tests {
 				Assert.Contains (expected, text);
 
 			var color = new Shimmer.ColorHighlightBuilder ();
-			color.ConsumeAttributes (Application.Context, Attributes ("app:shimmer_base_color='#ff445566'"));
+			color.ConsumeAttributes (Application.Context, Attributes ("app:shimmer_base_color='#ff445566' app:shimmer_highlight_color='#778899'"));
 			Assert.Contains ("baseColor=#ff445566", color.Build ().ToString ());
+			// #rrggbb is an opaque colour.
+			Assert.Contains ("highlightColor=#ff778899", color.Build ().ToString ());
 
 			Assert.Throws<Java.Lang.Throwable> (() => new Shimmer.AlphaHighlightBuilder ().ConsumeAttributes (Application.Context, Attributes ("app:shimmer_duration='-5'")));
 		}

@@ -5,7 +5,7 @@ package com.facebook.shimmer;
 import android.content.Context;
 import android.util.AttributeSet;
 
-public class Shimmer {
+public class Shimmer implements Cloneable {
 	String kind;
 	float baseAlpha = 1f;
 	float highlightAlpha = 1f;
@@ -195,8 +195,13 @@ public class Shimmer {
 			return getThis();
 		}
 
+		// A copy, so that the builder going on does not change a Shimmer already built.
 		public Shimmer build() {
-			return mShimmer;
+			try {
+				return (Shimmer) mShimmer.clone();
+			} catch (CloneNotSupportedException e) {
+				throw new AssertionError(e);
+			}
 		}
 
 		static float clamp(float alpha) {
@@ -242,8 +247,10 @@ public class Shimmer {
 				super.consumeAttribute(name, value);
 		}
 
+		// #aarrggbb, or #rrggbb for an opaque colour.
 		static int parseColor(String value) {
-			return (int) Long.parseLong(value.substring(1), 16);
+			long color = Long.parseLong(value.substring(1), 16);
+			return (int) (value.length() == 7 ? color | 0xff000000L : color);
 		}
 
 		public ColorHighlightBuilder setBaseColor(int color) {
