@@ -424,8 +424,7 @@ namespace Com.Facebook.Shimmer {
 				// caller, and wrapping them must not free them.
 				global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 				global::Android.Util.IAttributeSet attrs = global::Java.Lang.Object.GetObject<global::Android.Util.IAttributeSet> (native_attrs, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ConsumeAttributes (context, attrs));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.ConsumeAttributes (context, attrs));
 			}
 #pragma warning restore 0169
 
@@ -438,7 +437,7 @@ namespace Com.Facebook.Shimmer {
 					// A null context or attribute set is sent as Java null (IntPtr.Zero), and
 					// nothing on the managed side rejects it. The result is untyped, like the
 					// other setters.
-					__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+					__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 					__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
 					JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod ("consumeAttributes.(Landroid/content/Context;Landroid/util/AttributeSet;)Lcom/facebook/shimmer/Shimmer$Builder;", this, __args);
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -459,8 +458,7 @@ namespace Com.Facebook.Shimmer {
 			{
 				global::Com.Facebook.Shimmer.Shimmer.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Shimmer.Shimmer.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Facebook.Shimmer.Shimmer other = global::Java.Lang.Object.GetObject<global::Com.Facebook.Shimmer.Shimmer> (native_other, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CopyFrom (other));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.CopyFrom (other));
 			}
 #pragma warning restore 0169
 
@@ -471,7 +469,7 @@ namespace Com.Facebook.Shimmer {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null source Shimmer is sent as Java null.
-					__args [0] = new JniArgumentValue ((other == null) ? IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
+					__args [0] = new JniArgumentValue ((other == null) ? IntPtr.Zero : other.Handle);
 					JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod ("copyFrom.(Lcom/facebook/shimmer/Shimmer;)Lcom/facebook/shimmer/Shimmer$Builder;", this, __args);
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -1178,8 +1176,7 @@ namespace Com.Facebook.Shimmer {
 			{
 				global::Com.Facebook.Shimmer.Shimmer.IDirection __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Shimmer.Shimmer.IDirection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.Object obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-				bool __ret = ((global::Java.Lang.Annotation.IAnnotation)__this).Equals (obj);
-				return __ret;
+				return ((global::Java.Lang.Annotation.IAnnotation)__this).Equals (obj);
 			}
 #pragma warning restore 0169
 
@@ -1190,9 +1187,8 @@ namespace Com.Facebook.Shimmer {
 					id_equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
 				// A null obj is sent as Java null.
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_equals_Ljava_lang_Object_, __args);
-				return __ret;
+				__args [0] = new JValue (obj == null ? IntPtr.Zero : obj.Handle);
+				return JNIEnv.CallBooleanMethod  (Handle, id_equals_Ljava_lang_Object_, __args);
 			}
 
 			static Delegate cb_hashCode;
@@ -1367,8 +1363,7 @@ namespace Com.Facebook.Shimmer {
 			{
 				global::Com.Facebook.Shimmer.Shimmer.IShape __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Shimmer.Shimmer.IShape> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.Object obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-				bool __ret = ((global::Java.Lang.Annotation.IAnnotation)__this).Equals (obj);
-				return __ret;
+				return ((global::Java.Lang.Annotation.IAnnotation)__this).Equals (obj);
 			}
 #pragma warning restore 0169
 
@@ -1378,9 +1373,8 @@ namespace Com.Facebook.Shimmer {
 				if (id_equals_Ljava_lang_Object_ == IntPtr.Zero)
 					id_equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_equals_Ljava_lang_Object_, __args);
-				return __ret;
+				__args [0] = new JValue (obj == null ? IntPtr.Zero : obj.Handle);
+				return JNIEnv.CallBooleanMethod  (Handle, id_equals_Ljava_lang_Object_, __args);
 			}
 
 			static Delegate cb_hashCode;
