@@ -94,9 +94,10 @@ namespace Com.Facebook.Shimmer.Tests {
 
 			var color = new Shimmer.ColorHighlightBuilder ();
 			color.ConsumeAttributes (Application.Context, Attributes ("app:shimmer_base_color='#ff445566' app:shimmer_highlight_color='#778899'"));
-			Assert.Contains ("baseColor=#ff445566", color.Build ().ToString ());
+			string colors = color.Build ().ToString ();
+			Assert.Contains ("baseColor=#ff445566", colors);
 			// #rrggbb is an opaque colour.
-			Assert.Contains ("highlightColor=#ff778899", color.Build ().ToString ());
+			Assert.Contains ("highlightColor=#ff778899", colors);
 
 			Assert.Throws<Java.Lang.Throwable> (() => new Shimmer.AlphaHighlightBuilder ().ConsumeAttributes (Application.Context, Attributes ("app:shimmer_duration='-5'")));
 		}
